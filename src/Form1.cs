@@ -38,7 +38,7 @@ namespace fingertool
             Microsoft.VisualBasic.FileSystem.ChDir(FolderChoiceTextBox.Text);
             fbd.Description = "Please select the folder where files were saved.";
             fbd.ShowNewFolderButton = false;
-            fbd.RootFolder = Environment.SpecialFolder.ProgramFiles;
+            fbd.RootFolder = Environment.SpecialFolder.MyComputer;
             fbd.SelectedPath = Conversions.ToString('&');
             // This replaces the value set on the line above, so the dialog opens at the current
             // directory.
@@ -318,7 +318,7 @@ namespace fingertool
             Microsoft.VisualBasic.FileSystem.ChDir(FolderChoiceTextBox2.Text);
             fbd.Description = "Please select the folder where files were saved.";
             fbd.ShowNewFolderButton = false;
-            fbd.RootFolder = Environment.SpecialFolder.ProgramFiles;
+            fbd.RootFolder = Environment.SpecialFolder.MyComputer;
             fbd.SelectedPath = Conversions.ToString('&');
             // This replaces the value set on the line above, so the dialog opens at the current
             // directory.
