@@ -140,8 +140,6 @@ namespace fingertool
             _TextBox1.Name = "TextBox1";
             _TextBox1.Size = new System.Drawing.Size(291, 20);
             _TextBox1.TabIndex = 3;
-            _TextBox1.MouseDoubleClick += new System.Windows.Forms.MouseEventHandler(TextBox3_MouseDoubleClick);
-            _TextBox1.MouseDoubleClick += new System.Windows.Forms.MouseEventHandler(TextBox2_MouseDoubleClick);
             _TextBox1.MouseDoubleClick += new System.Windows.Forms.MouseEventHandler(TextBox1_MouseDoubleClick);
             _TextBox1.KeyUp += new System.Windows.Forms.KeyEventHandler(TextBox1_KeyUp);
             // 
@@ -188,6 +186,7 @@ namespace fingertool
             _TextBox2.Size = new System.Drawing.Size(291, 20);
             _TextBox2.TabIndex = 4;
             _TextBox2.KeyUp += new System.Windows.Forms.KeyEventHandler(TextBox2_KeyUp);
+            _TextBox2.MouseDoubleClick += new System.Windows.Forms.MouseEventHandler(TextBox2_MouseDoubleClick);
             // 
             // Label8
             // 
@@ -206,6 +205,7 @@ namespace fingertool
             _TextBox3.Size = new System.Drawing.Size(291, 20);
             _TextBox3.TabIndex = 5;
             _TextBox3.KeyUp += new System.Windows.Forms.KeyEventHandler(TextBox3_KeyUp);
+            _TextBox3.MouseDoubleClick += new System.Windows.Forms.MouseEventHandler(TextBox3_MouseDoubleClick);
             // 
             // Label9
             // 
@@ -395,6 +395,7 @@ namespace fingertool
             _LinkLabel2.TabIndex = 25;
             _LinkLabel2.TabStop = true;
             _LinkLabel2.Text = "www.clan-site.example";
+            _LinkLabel2.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(LinkLabel1_LinkClicked);
             // 
             // Label7
             // 
