@@ -182,12 +182,63 @@ public class Form1Tests
     }
 
     [Fact]
-    public void SiteLinkOpensTheBrowser()
+    public void SiteLinksOpenTheBrowser()
     {
         using (var form = Open())
         {
-            string opened = WhatWasOpened(() => Raise(form.LinkLabel1, "OnLinkClicked", new LinkLabelLinkClickedEventArgs(form.LinkLabel1.Links[0])));
-            Assert.EndsWith("/http://clan-site.example/index", opened);
+            foreach (var link in new[] { form.LinkLabel1, form.LinkLabel2 })
+            {
+                string opened = WhatWasOpened(() => Raise(link, "OnLinkClicked", new LinkLabelLinkClickedEventArgs(link.Links[0])));
+                Assert.EndsWith("/http://clan-site.example/index", opened);
+            }
+        }
+    }
+
+    [Fact]
+    public void DoubleClickSelectsTheWholeTextOfThatBoxOnly()
+    {
+        using (var form = Open())
+        {
+            var boxes = new[] { form.FolderChoiceTextBox, form.TextBox1, form.TextBox2, form.TextBox3 };
+            foreach (var box in boxes)
+            {
+                foreach (var other in boxes)
+                {
+                    other.Text = "some words in " + other.Name;
+                    other.Select(0, 0);
+                }
+                Raise(box, "OnMouseDoubleClick", new MouseEventArgs(MouseButtons.Left, 2, 5, 5, 0));
+                Assert.Equal(boxes.Select(b => b == box ? b.Text : ""), boxes.Select(b => b.SelectedText));
+            }
+        }
+    }
+
+    [Theory]
+    [InlineData(0)]
+    [InlineData(1)]
+    public void BrowseTakesTheFolderChosenInTheDialog(int tab)
+    {
+        string start = NewFolder();
+        Directory.SetCurrentDirectory(start);
+        using (var form = Open())
+        {
+            form.TabControl1.SelectedIndex = tab;
+            var box = tab == 0 ? form.FolderChoiceTextBox : form.FolderChoiceTextBox2;
+            box.Text = Path.Combine(start, "missing");
+            string shownWith = null;
+            string seen = Modal((tab == 0 ? form.Button3 : form.Button6).PerformClick, dialog =>
+            {
+                shownWith = box.Text;
+                var tree = dialog.Controls.OfType<TreeView>().Single();
+                tree.SelectedNode = tree.Nodes[0].Nodes.Cast<TreeNode>().Last();
+                dialog.Controls.OfType<Button>().Single(b => b.Text == "OK").PerformClick();
+                return dialog.Text;
+            });
+            Assert.Equal("Browse For Folder", seen);
+            Assert.Equal(start, shownWith);
+            string home = Environment.GetFolderPath(Environment.SpecialFolder.Personal);
+            Assert.Equal(home, box.Text);
+            Assert.Equal(home, Directory.GetCurrentDirectory());
         }
     }
 
