@@ -7,6 +7,9 @@ namespace fingertool
 {
     public partial class Form1 : System.Windows.Forms.Form
     {
+        // The folder of the last search, which the file names in the list are relative to.
+        private string SearchFolder = "";
+
         public Form1()
         {
             // Load is hooked before InitializeComponent, so Form1_Load runs once the form is
@@ -45,8 +48,7 @@ namespace fingertool
             fbd.SelectedPath = Microsoft.VisualBasic.FileSystem.CurDir();
             if (fbd.ShowDialog() == System.Windows.Forms.DialogResult.OK)
             {
-                // The chosen folder becomes the current directory at once, which later relative
-                // opens rely on.
+                // The chosen folder becomes the current directory at once.
                 FolderChoiceTextBox.Text = fbd.SelectedPath;
                 Microsoft.VisualBasic.FileSystem.ChDir(FolderChoiceTextBox.Text);
             }
@@ -108,6 +110,7 @@ namespace fingertool
             // Searches and relative opens depend on the process-wide current directory. Changing
             // it here also affects where the merge output goes later.
             Microsoft.VisualBasic.FileSystem.ChDir(FolderChoiceTextBox.Text);
+            SearchFolder = Microsoft.VisualBasic.FileSystem.CurDir();
             string stringTrim;
             // FindInFiles is called with ignoreCase true and searches the top level only, not
             // subfolders. It returns full paths.
@@ -251,9 +254,9 @@ namespace fingertool
                 return;
             }
 
-            // Passes only the file name. It opens correctly only while the search folder is still
-            // the current directory.
-            OpenText(Conversions.ToString(ListBox1.SelectedItem));
+            // The file name is joined to the folder that was searched, since the current directory
+            // may have changed since.
+            OpenText(Path.Combine(SearchFolder, Conversions.ToString(ListBox1.SelectedItem)));
         }
 
         private void OpenText(string f)
@@ -290,7 +293,7 @@ namespace fingertool
                     return;
                 }
 
-                OpenText(Conversions.ToString(ListBox1.SelectedItem));
+                OpenText(Path.Combine(SearchFolder, Conversions.ToString(ListBox1.SelectedItem)));
             }
         }
 
