@@ -372,7 +372,7 @@ namespace fingertool
             // The output path is relative, so the merged file is written into the search folder
             // made current by the ChDir above, not next to the program. Appending is harmless
             // because any earlier file of this name was deleted just before.
-            var MyString = new StreamWriter(filenameoutput, true);
+            using var MyString = new StreamWriter(filenameoutput, true);
             if (Operators.CompareString(FolderChoiceTextBox2.Text, "", false) != 0)
             {
                 results = My.MyProject.Computer.FileSystem.FindInFiles(FolderChoiceTextBox2.Text, TextBox1.Text, true, Microsoft.VisualBasic.FileIO.SearchOption.SearchTopLevelOnly, "*.txt");
@@ -385,7 +385,7 @@ namespace fingertool
                     // Opens the match by bare file name, relative to the current directory. This
                     // only works because the ChDir above made the search folder current, so that
                     // call must stay before this loop.
-                    var reader = System.IO.File.OpenText(stringTrim);
+                    using var reader = System.IO.File.OpenText(stringTrim);
                     // opened file
                     while (reader.Peek() != -1)
                     {
