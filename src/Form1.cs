@@ -27,15 +27,14 @@ namespace fingertool
 
         private void Button3_Click(object sender, EventArgs e)
         {
-            bool xBoy;
+            bool found;
             var fbd = new System.Windows.Forms.FolderBrowserDialog();
             // When the typed folder does not exist, the current directory is used instead, so the
             // ChDir below gets a path that exists.
-            xBoy = Directory.Exists(FolderChoiceTextBox.Text);
-            if (!xBoy)
+            found = Directory.Exists(FolderChoiceTextBox.Text);
+            if (!found)
             {
-                string Nyet = Directory.GetCurrentDirectory();
-                FolderChoiceTextBox.Text = Nyet;
+                FolderChoiceTextBox.Text = Directory.GetCurrentDirectory();
             }
 
             Microsoft.VisualBasic.FileSystem.ChDir(FolderChoiceTextBox.Text);
@@ -307,15 +306,14 @@ namespace fingertool
 
         private void Button6_Click(object sender, EventArgs e)
         {
-            bool xBoy;
+            bool found;
             var fbd = new System.Windows.Forms.FolderBrowserDialog();
             // When the typed folder does not exist, the current directory is used instead, so the
             // ChDir below gets a path that exists.
-            xBoy = Directory.Exists(FolderChoiceTextBox2.Text);
-            if (!xBoy)
+            found = Directory.Exists(FolderChoiceTextBox2.Text);
+            if (!found)
             {
-                string Nyet = Directory.GetCurrentDirectory();
-                FolderChoiceTextBox2.Text = Nyet;
+                FolderChoiceTextBox2.Text = Directory.GetCurrentDirectory();
             }
 
             Microsoft.VisualBasic.FileSystem.ChDir(FolderChoiceTextBox2.Text);
