@@ -370,7 +370,7 @@ namespace fingertool
             // The output path is relative, so the merged file is written into the search folder
             // made current by the ChDir above, not next to the program. Appending is harmless
             // because any earlier file of this name was deleted just before.
-            using var MyString = new StreamWriter(filenameoutput, true);
+            using var writer = new StreamWriter(filenameoutput, true);
             if (Operators.CompareString(FolderChoiceTextBox2.Text, "", false) != 0)
             {
                 results = My.MyProject.Computer.FileSystem.FindInFiles(FolderChoiceTextBox2.Text, TextBox1.Text, true, Microsoft.VisualBasic.FileIO.SearchOption.SearchTopLevelOnly, "*.txt");
@@ -397,17 +397,17 @@ namespace fingertool
                             if (pos != 0)
                             {
                                 ctr = ctr + 1;
-                                MyString.WriteLine(Line);
+                                writer.WriteLine(Line);
                                 ctr1 = 1;
                                 do
                                 {
                                     Line = reader.ReadLine();
-                                    MyString.WriteLine(Line);
+                                    writer.WriteLine(Line);
                                     ctr1 = ctr1 + 1;
                                 }
 
                                 while (ctr1 <= 6);
-                                MyString.WriteLine(" ");
+                                writer.WriteLine(" ");
                             }
 
                             // After a user block is copied, Line holds the last line that was
@@ -422,17 +422,17 @@ namespace fingertool
                             if (pos != 0)
                             {
                                 ctr = ctr + 1;
-                                MyString.WriteLine(Line);
+                                writer.WriteLine(Line);
                                 ctr1 = 1;
                                 do
                                 {
                                     Line = reader.ReadLine();
-                                    MyString.WriteLine(Line);
+                                    writer.WriteLine(Line);
                                     ctr1 = ctr1 + 1;
                                 }
 
                                 while (ctr1 <= 10);
-                                MyString.WriteLine(" ");
+                                writer.WriteLine(" ");
                             }
                         }
                     }
@@ -441,7 +441,7 @@ namespace fingertool
                 }
             }
 
-            MyString.Close();
+            writer.Close();
             // Rename output file as .rtf file - MERGED-OUTPUT.rtf
             My.MyProject.Computer.FileSystem.RenameFile("MERGED-OUTPUT", "MERGED-OUTPUT.rtf");
             // The relative name resolves against the search folder, which is still current after
