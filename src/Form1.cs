@@ -105,7 +105,6 @@ namespace fingertool
             }
 
             int Outputcnt;
-            string ApplicationCurrentDirectory = Directory.GetCurrentDirectory();
             // Searches and relative opens depend on the process-wide current directory. Changing
             // it here also affects where the merge output goes later.
             Microsoft.VisualBasic.FileSystem.ChDir(FolderChoiceTextBox.Text);
@@ -354,7 +353,6 @@ namespace fingertool
             int ctr, Outputcnt;
             int pos, ctr1;
             string Line;
-            string ApplicationCurrentDirectory = Directory.GetCurrentDirectory();
             Microsoft.VisualBasic.FileSystem.ChDir(FolderChoiceTextBox2.Text);
             var results = My.MyProject.Computer.FileSystem.FindInFiles(FolderChoiceTextBox2.Text, "*.txt", true, Microsoft.VisualBasic.FileIO.SearchOption.SearchTopLevelOnly, "*.txt");
             string stringTrim;
