@@ -441,10 +441,10 @@ namespace fingertool
 
             writer.Close();
             // Rename output file as .rtf file - MERGED-OUTPUT.rtf
-            My.MyProject.Computer.FileSystem.RenameFile("MERGED-OUTPUT", "MERGED-OUTPUT.rtf");
+            My.MyProject.Computer.FileSystem.RenameFile(filenameoutput, filenamertf);
             // The relative name resolves against the search folder, which is still current after
             // the ChDir.
-            OpenText("MERGED-OUTPUT.rtf");
+            OpenText(filenamertf);
         }
     }
 }
