@@ -74,7 +74,7 @@ namespace fingertool
             // 
             // ListBox1
             // 
-            _ListBox1.Font = new System.Drawing.Font("Tahoma", 8.25f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, Conversions.ToByte(0));
+            _ListBox1.Font = new System.Drawing.Font("Tahoma", 8.25f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             _ListBox1.FormattingEnabled = true;
             _ListBox1.HorizontalScrollbar = true;
             _ListBox1.Location = new System.Drawing.Point(352, 44);
@@ -88,7 +88,7 @@ namespace fingertool
             // 
             // FolderChoiceTextBox
             // 
-            _FolderChoiceTextBox.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, Conversions.ToByte(0));
+            _FolderChoiceTextBox.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             _FolderChoiceTextBox.Location = new System.Drawing.Point(31, 39);
             _FolderChoiceTextBox.Name = "FolderChoiceTextBox";
             _FolderChoiceTextBox.Size = new System.Drawing.Size(574, 20);
@@ -99,7 +99,7 @@ namespace fingertool
             // 
             // Button3
             // 
-            _Button3.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, Conversions.ToByte(0));
+            _Button3.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             _Button3.Image = (System.Drawing.Image)resources.GetObject("Button3.Image");
             _Button3.Location = new System.Drawing.Point(611, 40);
             _Button3.Name = "Button3";
@@ -115,7 +115,7 @@ namespace fingertool
             // Label1
             // 
             _Label1.AutoSize = true;
-            _Label1.Font = new System.Drawing.Font("Tahoma", 8.25f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, Conversions.ToByte(0));
+            _Label1.Font = new System.Drawing.Font("Tahoma", 8.25f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             _Label1.Location = new System.Drawing.Point(490, 28);
             _Label1.Name = "Label1";
             _Label1.Size = new System.Drawing.Size(107, 13);
@@ -126,7 +126,7 @@ namespace fingertool
             // Label2
             // 
             _Label2.AutoSize = true;
-            _Label2.Font = new System.Drawing.Font("Tahoma", 8.25f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, Conversions.ToByte(0));
+            _Label2.Font = new System.Drawing.Font("Tahoma", 8.25f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             _Label2.Location = new System.Drawing.Point(31, 21);
             _Label2.Name = "Label2";
             _Label2.Size = new System.Drawing.Size(254, 13);
@@ -146,7 +146,7 @@ namespace fingertool
             // Label3
             // 
             _Label3.AutoSize = true;
-            _Label3.Font = new System.Drawing.Font("Tahoma", 8.25f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, Conversions.ToByte(0));
+            _Label3.Font = new System.Drawing.Font("Tahoma", 8.25f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             _Label3.Location = new System.Drawing.Point(18, 28);
             _Label3.Name = "Label3";
             _Label3.Size = new System.Drawing.Size(69, 13);
@@ -155,7 +155,7 @@ namespace fingertool
             // 
             // Button2
             // 
-            _Button2.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, Conversions.ToByte(0));
+            _Button2.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             _Button2.Location = new System.Drawing.Point(52, 163);
             _Button2.Name = "Button2";
             _Button2.Size = new System.Drawing.Size(98, 25);
@@ -166,7 +166,7 @@ namespace fingertool
             // 
             // Button1
             // 
-            _Button1.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, Conversions.ToByte(0));
+            _Button1.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             _Button1.Location = new System.Drawing.Point(377, 163);
             _Button1.Name = "Button1";
             _Button1.Size = new System.Drawing.Size(98, 25);
@@ -191,7 +191,7 @@ namespace fingertool
             // Label8
             // 
             _Label8.AutoSize = true;
-            _Label8.Font = new System.Drawing.Font("Tahoma", 8.25f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, Conversions.ToByte(0));
+            _Label8.Font = new System.Drawing.Font("Tahoma", 8.25f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             _Label8.Location = new System.Drawing.Point(18, 75);
             _Label8.Name = "Label8";
             _Label8.Size = new System.Drawing.Size(72, 13);
@@ -210,7 +210,7 @@ namespace fingertool
             // Label9
             // 
             _Label9.AutoSize = true;
-            _Label9.Font = new System.Drawing.Font("Tahoma", 8.25f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, Conversions.ToByte(0));
+            _Label9.Font = new System.Drawing.Font("Tahoma", 8.25f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             _Label9.Location = new System.Drawing.Point(18, 121);
             _Label9.Name = "Label9";
             _Label9.Size = new System.Drawing.Size(57, 13);
@@ -219,7 +219,7 @@ namespace fingertool
             // 
             // Button5
             // 
-            _Button5.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, Conversions.ToByte(0));
+            _Button5.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             _Button5.Location = new System.Drawing.Point(156, 163);
             _Button5.Name = "Button5";
             _Button5.Size = new System.Drawing.Size(98, 25);
@@ -231,7 +231,7 @@ namespace fingertool
             // Label4
             // 
             _Label4.AutoSize = true;
-            _Label4.Font = new System.Drawing.Font("Tahoma", 8.25f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, Conversions.ToByte(0));
+            _Label4.Font = new System.Drawing.Font("Tahoma", 8.25f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             _Label4.Location = new System.Drawing.Point(349, 28);
             _Label4.Name = "Label4";
             _Label4.Size = new System.Drawing.Size(81, 13);
@@ -326,7 +326,7 @@ namespace fingertool
             // 
             // FolderChoiceTextBox2
             // 
-            _FolderChoiceTextBox2.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, Conversions.ToByte(0));
+            _FolderChoiceTextBox2.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             _FolderChoiceTextBox2.Location = new System.Drawing.Point(31, 79);
             _FolderChoiceTextBox2.Name = "FolderChoiceTextBox2";
             _FolderChoiceTextBox2.Size = new System.Drawing.Size(574, 20);
@@ -336,7 +336,7 @@ namespace fingertool
             // Label5
             // 
             _Label5.AutoSize = true;
-            _Label5.Font = new System.Drawing.Font("Tahoma", 8.25f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, Conversions.ToByte(0));
+            _Label5.Font = new System.Drawing.Font("Tahoma", 8.25f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             _Label5.Location = new System.Drawing.Point(31, 61);
             _Label5.Name = "Label5";
             _Label5.Size = new System.Drawing.Size(254, 13);
@@ -345,7 +345,7 @@ namespace fingertool
             // 
             // Button6
             // 
-            _Button6.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, Conversions.ToByte(0));
+            _Button6.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             _Button6.Image = (System.Drawing.Image)resources.GetObject("Button6.Image");
             _Button6.Location = new System.Drawing.Point(611, 80);
             _Button6.Name = "Button6";
@@ -357,7 +357,7 @@ namespace fingertool
             // Label6
             // 
             _Label6.AutoSize = true;
-            _Label6.Font = new System.Drawing.Font("Tahoma", 8.25f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, Conversions.ToByte(0));
+            _Label6.Font = new System.Drawing.Font("Tahoma", 8.25f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             _Label6.Location = new System.Drawing.Point(28, 22);
             _Label6.Name = "Label6";
             _Label6.Size = new System.Drawing.Size(603, 13);
@@ -378,7 +378,7 @@ namespace fingertool
             // Label10
             // 
             _Label10.AutoSize = true;
-            _Label10.Font = new System.Drawing.Font("Tahoma", 8.25f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, Conversions.ToByte(0));
+            _Label10.Font = new System.Drawing.Font("Tahoma", 8.25f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             _Label10.Location = new System.Drawing.Point(31, 250);
             _Label10.Name = "Label10";
             _Label10.Size = new System.Drawing.Size(476, 13);
@@ -400,7 +400,7 @@ namespace fingertool
             // Label7
             // 
             _Label7.AutoSize = true;
-            _Label7.Font = new System.Drawing.Font("Tahoma", 8.25f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, Conversions.ToByte(0));
+            _Label7.Font = new System.Drawing.Font("Tahoma", 8.25f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             _Label7.Location = new System.Drawing.Point(31, 272);
             _Label7.Name = "Label7";
             _Label7.Size = new System.Drawing.Size(135, 13);

@@ -41,7 +41,7 @@ namespace fingertool
             fbd.Description = "Please select the folder where files were saved.";
             fbd.ShowNewFolderButton = false;
             fbd.RootFolder = Environment.SpecialFolder.MyComputer;
-            fbd.SelectedPath = Conversions.ToString('&');
+            fbd.SelectedPath = "&";
             // This replaces the value set on the line above, so the dialog opens at the current
             // directory.
             fbd.SelectedPath = Microsoft.VisualBasic.FileSystem.CurDir();
@@ -319,7 +319,7 @@ namespace fingertool
             fbd.Description = "Please select the folder where files were saved.";
             fbd.ShowNewFolderButton = false;
             fbd.RootFolder = Environment.SpecialFolder.MyComputer;
-            fbd.SelectedPath = Conversions.ToString('&');
+            fbd.SelectedPath = "&";
             // This replaces the value set on the line above, so the dialog opens at the current
             // directory.
             fbd.SelectedPath = Microsoft.VisualBasic.FileSystem.CurDir();
