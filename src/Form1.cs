@@ -105,8 +105,8 @@ namespace fingertool
             }
 
             int Outputcnt;
-            // Searches and relative opens depend on the process-wide current directory. Changing
-            // it here also affects where the merge output goes later.
+            // The folder becomes the process-wide current directory, and is kept in SearchFolder
+            // for opening the listed files. Changing it here also affects a later browse.
             Microsoft.VisualBasic.FileSystem.ChDir(FolderChoiceTextBox.Text);
             SearchFolder = Microsoft.VisualBasic.FileSystem.CurDir();
             string stringTrim;
